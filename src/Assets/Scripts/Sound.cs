@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 public partial class Sound : MonoBehaviour
 {
+    public Button button1, button2, button3, button4, button5, button6, button7, button8, button9, button10, button11, button12, button13, button14, button15, button16, button17, button18, button19;
     void Update()
     {
         if(Input.GetKeyDown (KeyCode.A)){
